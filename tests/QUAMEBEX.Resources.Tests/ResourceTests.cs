@@ -13,6 +13,36 @@ namespace QUAMEBEX.Resources.Tests
         }
 
         [Fact]
+        public void AdminLabelsReturnsItsString()
+        {
+            Assert.Equal("SMTP服务器", Admin.Labels.SmtpServer);
+        }
+
+        [Fact]
+        public void AdminLogsReturnsItsString()
+        {
+            Assert.Equal("用户登录", Admin.Logs.UserLoginMessage);
+        }
+
+        [Fact]
+        public void AdminMessagesReturnsItsString()
+        {
+            Assert.Equal("无效的页码", Admin.Messages.InvalidPageIndexException);
+        }
+
+        [Fact]
+        public void AdminModuleNamesReturnsItsString()
+        {
+            Assert.Equal("新闻资讯", Admin.ModuleNames.News);
+        }
+
+        [Fact]
+        public void AdminTitlesReturnsItsString()
+        {
+            Assert.Equal("测试邮件账户", Admin.Titles.TestEmailAccount);
+        }
+
+        [Fact]
         public void FrontLabelsReturnsItsString()
         {
             Assert.Equal("没有账户？现在就开通", Front.Labels.HaveNoAccountRegistNow);
